@@ -24,5 +24,7 @@ namespace DART {
         private static Color BGCol;
         private static Color FGCol;
         private static bool DoOnErr = true;
+
+        private static void Main() { }
     }
 }
