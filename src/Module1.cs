@@ -12,7 +12,7 @@ namespace DART {
         private static readonly byte[] Screen2DirArt = Resources.ScreenCode2DirArt;
         private static string InFileName = "";
         private static string OutFileName = "";
-        private static byte[] Disk = new byte[174847 + 1];
+        private static byte[] Disk = new byte[174848];
         private static int[] Track = new int[41];
         private static string DirEntry = "";
         private static int DirTrack;
